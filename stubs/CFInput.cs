@@ -1,0 +1,7 @@
+// A stand-in for the input asset's CFInput class: it hands GetKeyUp on to Unity's Input.
+using UnityEngine;
+
+public static class CFInput
+{
+	public static bool GetKeyUp (KeyCode key) { return Input.GetKeyUp(key); }
+}
