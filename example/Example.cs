@@ -1,4 +1,4 @@
-// The start: does the engine's part for the pickup script named by the first argument, then for expsoundtrigger.
+// The start: does the engine's part for a pickup script, then for expsoundtrigger.
 using System;
 using UnityEngine;
 
@@ -23,9 +23,10 @@ public static class Example
 		var explosion = (expsoundtrigger)trigger.AddComponent("expsoundtrigger");
 		explosion.expSound = new AudioClip { name = "explosion" };
 		Input.buttonHeld = "Use";
-		// Resumes the coroutine after each wait, waiting no time.
+		// Resumes the coroutines after each wait, waiting no time.
 		var routine = explosion.OnTriggerStay(walkerCollider);
-		while (routine.MoveNext())
+		var nextStep = explosion.OnTriggerStay(walkerCollider);
+		while (routine.MoveNext() | nextStep.MoveNext())
 			Console.WriteLine("wait " + ((WaitForSeconds)routine.Current).seconds);
 	}
 }

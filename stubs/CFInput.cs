@@ -1,4 +1,4 @@
-// A stand-in for the input asset's CFInput class: it hands GetKeyUp on to Unity's Input.
+// A stand-in for the input asset's CFInput class.
 using UnityEngine;
 
 public static class CFInput

@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine members the scripts call: no sound device, Input set by the host.
+// A stand-in for the Unity engine members the scripts call.
 using System;
 using System.Collections.Generic;
 
