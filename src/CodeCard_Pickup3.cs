@@ -33,7 +33,7 @@ public class CodeCard_Pickup3 : MonoBehaviour
 			AudioSource.PlayClipAtPoint(pickupSound, transform.position);
 			CodeCard card = (CodeCard)playerInTrigger.AddComponent("CodeCard");
 			card.cardCode = cardCode;
-			UnityEngine.Object.Destroy(gameObject);
+			Destroy(gameObject);
 		}
 	}
 	
